@@ -1,0 +1,38 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Beldarex {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.beldarex']/class[@name='BeldarexHttpURLResponse']"
+	/// <summary>
+	/// Returned by every BeldarexURLConnection request. Only the runtime creates wrappers of it.
+	/// </summary>
+	[global::Android.Runtime.Register ("com/beldarex/BeldarexHttpURLResponse", DoNotGenerateAcw=true)]
+	public partial class BeldarexHttpURLResponse : global::Java.Lang.Object {
+
+		internal static IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/beldarex/BeldarexHttpURLResponse", typeof (BeldarexHttpURLResponse));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected BeldarexHttpURLResponse (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+	}
+}

@@ -1,0 +1,70 @@
+// Stand-in of Java.Interop's JNI value types: JniObjectReference, JniArgumentValue and, from
+// Android.Runtime, JValue. Each argument slot keeps the kind it was made with, so the VM can
+// reject a slot whose kind disagrees with the method's JNI signature.
+using System;
+
+namespace Java.Interop {
+	public enum JniObjectReferenceType {
+		Invalid,
+		Local,
+		Global,
+	}
+
+	public struct JniObjectReference {
+		public JniObjectReference (IntPtr handle, JniObjectReferenceType type = JniObjectReferenceType.Local)
+		{
+			Handle = handle;
+			Type = type;
+		}
+
+		public IntPtr Handle { get; }
+		public JniObjectReferenceType Type { get; }
+		public bool IsValid => Handle != IntPtr.Zero;
+	}
+
+	public struct JniArgumentValue {
+		internal readonly long Bits;
+		internal readonly char Kind;
+
+		JniArgumentValue (char kind, long bits)
+		{
+			Kind = kind;
+			Bits = bits;
+		}
+
+		public JniArgumentValue (bool value) : this ('Z', value ? 1 : 0) {}
+		public JniArgumentValue (sbyte value) : this ('B', value) {}
+		public JniArgumentValue (char value) : this ('C', value) {}
+		public JniArgumentValue (short value) : this ('S', value) {}
+		public JniArgumentValue (int value) : this ('I', value) {}
+		public JniArgumentValue (long value) : this ('J', value) {}
+		public JniArgumentValue (float value) : this ('F', BitConverter.SingleToInt32Bits (value)) {}
+		public JniArgumentValue (double value) : this ('D', BitConverter.DoubleToInt64Bits (value)) {}
+		public JniArgumentValue (IntPtr value) : this ('L', value.ToInt64 ()) {}
+		public JniArgumentValue (JniObjectReference value) : this ('L', value.Handle.ToInt64 ()) {}
+	}
+}
+
+namespace Android.Runtime {
+	public struct JValue {
+		internal readonly long Bits;
+		internal readonly char Kind;
+
+		JValue (char kind, long bits)
+		{
+			Kind = kind;
+			Bits = bits;
+		}
+
+		public JValue (bool value) : this ('Z', value ? 1 : 0) {}
+		public JValue (sbyte value) : this ('B', value) {}
+		public JValue (char value) : this ('C', value) {}
+		public JValue (short value) : this ('S', value) {}
+		public JValue (int value) : this ('I', value) {}
+		public JValue (long value) : this ('J', value) {}
+		public JValue (float value) : this ('F', BitConverter.SingleToInt32Bits (value)) {}
+		public JValue (double value) : this ('D', BitConverter.DoubleToInt64Bits (value)) {}
+		public JValue (IntPtr value) : this ('L', value.ToInt64 ()) {}
+		public JValue (global::Java.Lang.Object? value) : this ('L', value == null ? 0 : value.Handle.ToInt64 ()) {}
+	}
+}
