@@ -61,11 +61,9 @@ namespace StandIn.Beldarex {
 				Class.Record (key);
 			foreach (var key in new [] { $"actionComplete.({str})V", "appPause.()V", "appResume.()V", "completeConnectCall.()V", "completeLimitedConnectCall.()V", "release.()V" })
 				Class.Record (key, isStatic: false);
-			// The class's obfuscated static fields; a primitive one holds its Java default.
-			foreach (var (key, initial) in new (string, object?) [] { ("a.I", 0), ("b.I", 0), ("c." + str, null), ("d.Z", false), ("e." + str, null), ("f." + str, null) }) {
+			// The class's obfuscated static fields, holding their Java defaults.
+			foreach (var key in new [] { "a.I", "b.I", "c." + str, "d.Z", "e." + str, "f." + str })
 				Class.StaticField (key);
-				Class.Statics [key.Substring (0, 1)] = initial;
-			}
 
 			// A PPAThread sends the URL parameters it was made with when it runs.
 			var ppa = Vm.Define ("com/beldarex/BeldarexConnectCore$PPAThread", "java/lang/Object", "java/lang/Runnable");

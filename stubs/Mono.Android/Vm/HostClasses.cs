@@ -20,7 +20,7 @@ namespace StandIn.Jvm {
 				.Ctor ("()V")
 				.Method ("toString.()Ljava/lang/String;", (s, a) => s!.ToString ());
 			Vm.Define ("java/lang/Class");
-			Value ("java/lang/String", "java/io/Serializable");
+			Value ("java/lang/String", Obj, "java/io/Serializable");
 			Vm.Define ("java/lang/Number", Obj, "java/io/Serializable");
 			foreach (var (name, sig) in new [] { ("Integer", "I"), ("Long", "J"), ("Double", "D"), ("Float", "F"), ("Short", "S"), ("Byte", "B") })
 				Value ("java/lang/" + name, "java/lang/Number").Ctor ($"({sig})V", (s, a) => s!.Value = a [0]);

@@ -109,7 +109,7 @@ namespace StandIn.Jvm {
 		{
 			var f = new JavaField (key, true, value);
 			Fields [f.Name] = f;
-			Statics [f.Name] = Vm.ToJava (value);
+			Statics [f.Name] = Descriptors.Kind (f.Type) == 'L' ? Vm.ToJava (value) : value ?? Descriptors.Default (f.Type);
 			return this;
 		}
 

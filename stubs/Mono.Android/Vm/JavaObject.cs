@@ -20,7 +20,7 @@ namespace StandIn.Jvm {
 			for (var c = @class; c != null; c = c.Super)
 				foreach (var f in c.Fields.Values)
 					if (!f.IsStatic && !Fields.ContainsKey (f.Name))
-						Fields [f.Name] = f.Initial != null ? Vm.ToJava (f.Initial) : Descriptors.Default (f.Type);
+						Fields [f.Name] = Descriptors.Kind (f.Type) == 'L' ? Vm.ToJava (f.Initial) : f.Initial ?? Descriptors.Default (f.Type);
 		}
 
 		public object? this [string name] {
