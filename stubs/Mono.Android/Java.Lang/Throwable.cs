@@ -26,6 +26,10 @@ namespace Java.Lang {
 
 		public IntPtr Handle => handle;
 
+		/// <summary>The Java object's getMessage (); a VM error, which has no Java object, keeps its own.</summary>
+		public override unsafe string Message => handle == IntPtr.Zero ? base.Message
+			: JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getMessage.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef) ?? base.Message;
+
 		public JniObjectReference PeerReference => new JniObjectReference (handle, JniObjectReferenceType.Global);
 
 		public virtual JniPeerMembers JniPeerMembers => _members;

@@ -64,8 +64,19 @@ namespace Java.Util.Concurrent {
 		Java.Lang.Object Call ();
 	}
 
-	[Register ("java/util/concurrent/Future", "", "")]
+	[Register ("java/util/concurrent/Future", "", "Java.Util.Concurrent.IFutureInvoker")]
 	public interface IFuture : IJavaObject {
+	}
+
+	[Register ("java/util/concurrent/Future", DoNotGenerateAcw=true)]
+	internal class IFutureInvoker : Java.Lang.Object, IFuture {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/util/concurrent/Future", typeof (IFutureInvoker));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+
+		public IFutureInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
 	}
 }
 
@@ -88,6 +99,19 @@ namespace Java.Net {
 
 		internal URL (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
+		}
+
+		public unsafe URL (string spec) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			IntPtr native_spec = JNIEnv.NewString (spec);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_spec);
+				SetHandle (_members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;)V", GetType (), __args).Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;)V", this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_spec);
+			}
 		}
 	}
 }

@@ -87,6 +87,11 @@ namespace StandIn.Jvm {
 			Vm.DefineInterface ("android/media/MediaPlayer$OnErrorListener", new string [0], "onError.(Landroid/media/MediaPlayer;II)Z");
 			Vm.DefineInterface ("android/media/MediaPlayer$OnInfoListener", new string [0], "onInfo.(Landroid/media/MediaPlayer;II)Z");
 			Vm.DefineInterface ("android/media/MediaPlayer$OnCompletionListener", new string [0], "onCompletion.(Landroid/media/MediaPlayer;)V");
+			// The display a Context reports (as Android's DisplayMetrics.densityDpi and Configuration.screenLayout): 160 dpi, normal size.
+			Vm.FindClass ("android/content/Context").Field ("densityDpi.I", 160).Field ("screenLayout.I", 2);
+			Vm.Define ("java/util/concurrent/FutureTask", Obj, "java/util/concurrent/Future");
+			Vm.FindClass ("org/json/JSONArray").Ctor ("(Ljava/lang/String;)V", (s, a) => s!.Value = Json.Parse (Vm.Str (a [0])!) is JavaObject { Value: List<object?> list } ? list
+				: throw new ArgumentException ("JSON text is not an array"));
 		}
 
 		static JavaClass Value (string name, string super, params string [] interfaces)
