@@ -54,7 +54,6 @@ namespace StandIn.Beldarex {
 					return null;
 				})
 				.Method ($"removeAssetFromCache.({str})Z", (s, a) => a [0] != null && Assets (s!).Remove (a [0]!));
-			cache.Statics ["unit_test_mode"] = false;
 
 			Vm.Define (Thread, "java/lang/Object", "java/util/concurrent/Callable")
 				.Ctor ($"(L{Cache};Ljava/net/URL;{str}J)V", (s, a) => {

@@ -3,7 +3,6 @@
 // binding uses. Display metrics are read from the display the given Context reports (its densityDpi
 // and screenLayout). The device has neither Play services nor an advertising-ID service, so the
 // ad-ID and Play-services helpers answer as such a device does: no ID, nothing available, version 0.
-using System;
 using System.Runtime.CompilerServices;
 
 using StandIn.Jvm;
@@ -44,6 +43,6 @@ namespace StandIn.Beldarex {
 				.Method ("setupAdIdInfoReflection.()Z", (s, a) => false);
 		}
 
-		static int Display (JavaObject util, string name) => Convert.ToInt32 (Vm.Plain (((JavaObject) util ["context"]!) [name]));
+		static int Display (JavaObject util, string name) => (int) ((JavaObject) util ["context"]!) [name]!;
 	}
 }

@@ -55,6 +55,7 @@ namespace StandIn.Jvm {
 				.Ctor ("()V", (s, a) => s!.Value = new HashSet<object> ());
 			Vm.DefineInterface ("java/util/concurrent/Callable", new string [0], "call.()Ljava/lang/Object;");
 			Vm.DefineInterface ("java/util/concurrent/Future", new string [0]);
+			Vm.Define ("java/util/concurrent/FutureTask", Obj, "java/util/concurrent/Future");
 			Vm.Define ("java/net/URL", Obj, "java/io/Serializable")
 				.Ctor ("(Ljava/lang/String;)V", (s, a) => s!.Value = Vm.Str (a [0]))
 				.Method ("toString.()Ljava/lang/String;", (s, a) => s!.Value);
@@ -65,9 +66,12 @@ namespace StandIn.Jvm {
 				.Method ("toString.()Ljava/lang/String;", (s, a) => Json.Write (s));
 			Vm.Define ("org/json/JSONArray")
 				.Ctor ("()V", (s, a) => s!.Value = new List<object?> ())
+				.Ctor ("(Ljava/lang/String;)V", (s, a) => s!.Value = Json.Parse (Vm.Str (a [0])!) is JavaObject { Value: List<object?> list } ? list
+					: throw new ArgumentException ("JSON text is not an array"))
 				.Method ("toString.()Ljava/lang/String;", (s, a) => Json.Write (s));
 
-			Vm.Define ("android/content/Context");
+			// The display a Context reports (as Android's DisplayMetrics.densityDpi and Configuration.screenLayout): 160 dpi, normal size.
+			Vm.Define ("android/content/Context").Field ("densityDpi.I", 160).Field ("screenLayout.I", 2);
 			Vm.Define ("android/app/Activity", "android/content/Context").Ctor ("()V");
 			Vm.Define ("android/os/Bundle");
 			const string ctx = "(Landroid/content/Context;)V";
@@ -87,11 +91,6 @@ namespace StandIn.Jvm {
 			Vm.DefineInterface ("android/media/MediaPlayer$OnErrorListener", new string [0], "onError.(Landroid/media/MediaPlayer;II)Z");
 			Vm.DefineInterface ("android/media/MediaPlayer$OnInfoListener", new string [0], "onInfo.(Landroid/media/MediaPlayer;II)Z");
 			Vm.DefineInterface ("android/media/MediaPlayer$OnCompletionListener", new string [0], "onCompletion.(Landroid/media/MediaPlayer;)V");
-			// The display a Context reports (as Android's DisplayMetrics.densityDpi and Configuration.screenLayout): 160 dpi, normal size.
-			Vm.FindClass ("android/content/Context").Field ("densityDpi.I", 160).Field ("screenLayout.I", 2);
-			Vm.Define ("java/util/concurrent/FutureTask", Obj, "java/util/concurrent/Future");
-			Vm.FindClass ("org/json/JSONArray").Ctor ("(Ljava/lang/String;)V", (s, a) => s!.Value = Json.Parse (Vm.Str (a [0])!) is JavaObject { Value: List<object?> list } ? list
-				: throw new ArgumentException ("JSON text is not an array"));
 		}
 
 		static JavaClass Value (string name, string super, params string [] interfaces)
