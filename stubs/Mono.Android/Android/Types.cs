@@ -45,6 +45,8 @@ namespace Android.App {
 			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
+
+		public unsafe bool IsFinishing => _members.InstanceMethods.InvokeVirtualBooleanMethod ("isFinishing.()Z", this, null);
 	}
 }
 
@@ -94,6 +96,18 @@ namespace Android.Views {
 		public interface IOnClickListener : IJavaObject {
 			void OnClick (View v);
 		}
+
+		public unsafe ViewStates Visibility => (ViewStates) _members.InstanceMethods.InvokeVirtualInt32Method ("getVisibility.()I", this, null);
+
+		public unsafe bool Clickable => _members.InstanceMethods.InvokeVirtualBooleanMethod ("isClickable.()Z", this, null);
+
+		public unsafe bool PerformClick () => _members.InstanceMethods.InvokeVirtualBooleanMethod ("performClick.()Z", this, null);
+	}
+
+	public enum ViewStates {
+		Visible = 0,
+		Invisible = 4,
+		Gone = 8,
 	}
 
 	[Register ("android/view/ViewGroup", DoNotGenerateAcw=true)]
@@ -238,6 +252,8 @@ namespace Android.Webkit {
 			SetHandle (_members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;)V", GetType (), __args).Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("(Landroid/content/Context;)V", this, __args);
 		}
+
+		public unsafe string? Url => JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getUrl.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 	}
 }
 
@@ -262,6 +278,17 @@ namespace Android.Media {
 				return;
 			SetHandle (_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
+
+		public unsafe int CurrentPosition => _members.InstanceMethods.InvokeVirtualInt32Method ("getCurrentPosition.()I", this, null);
+
+		public unsafe bool IsPlaying => _members.InstanceMethods.InvokeVirtualBooleanMethod ("isPlaying.()Z", this, null);
+
+		public unsafe void SeekTo (int msec)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (msec);
+			_members.InstanceMethods.InvokeVirtualVoidMethod ("seekTo.(I)V", this, __args);
 		}
 
 		[Register ("android/media/MediaPlayer$OnPreparedListener", "", "")]
@@ -312,6 +339,10 @@ namespace Android.Graphics {
 		internal Bitmap (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		public unsafe int Width => _members.InstanceMethods.InvokeVirtualInt32Method ("getWidth.()I", this, null);
+
+		public unsafe int Height => _members.InstanceMethods.InvokeVirtualInt32Method ("getHeight.()I", this, null);
 	}
 }
 

@@ -87,6 +87,7 @@ namespace StandIn.Jvm {
 			Vm.DefineInterface ("android/media/MediaPlayer$OnErrorListener", new string [0], "onError.(Landroid/media/MediaPlayer;II)Z");
 			Vm.DefineInterface ("android/media/MediaPlayer$OnInfoListener", new string [0], "onInfo.(Landroid/media/MediaPlayer;II)Z");
 			Vm.DefineInterface ("android/media/MediaPlayer$OnCompletionListener", new string [0], "onCompletion.(Landroid/media/MediaPlayer;)V");
+			DefineAdDisplay ();
 		}
 
 		static JavaClass Value (string name, string super, params string [] interfaces)
@@ -97,6 +98,79 @@ namespace StandIn.Jvm {
 		}
 
 		static object? NewMap (JavaObject? self, object? [] args) => self!.Value = new Dictionary<object, object?> ();
+
+		/// <summary>
+		/// What the ad display uses of the Android framework: views keep their visibility, clickability
+		/// and click listener; the web view records the URLs it loads and the JavaScript it is asked to
+		/// run; the media player keeps its position, volume and playing state; a bitmap keeps the size
+		/// of the PNG it was decoded from. Nothing is drawn or played.
+		/// </summary>
+		static void DefineAdDisplay ()
+		{
+			const string str = "Ljava/lang/String;", ctx = "(Landroid/content/Context;)V";
+			Vm.FindClass ("android/app/Activity")
+				.Method ("finish.()V", (s, a) => s! ["finishing"] = true)
+				.Getter ("isFinishing.()Z", "finishing", false, false);
+			Vm.FindClass ("android/view/View")
+				.Setter ("setVisibility.(I)V", "visibility", false)
+				.Getter ("getVisibility.()I", "visibility", false, 0)
+				.Setter ("setClickable.(Z)V", "clickable", false)
+				.Getter ("isClickable.()Z", "clickable", false, false)
+				.Setter ("setOnClickListener.(Landroid/view/View$OnClickListener;)V", "onClickListener", false)
+				.Method ("performClick.()Z", (s, a) => {
+					// A click reaches the listener of a clickable view only, as a tap does.
+					if (s! ["clickable"] is not true || s ["onClickListener"] is not JavaObject listener)
+						return false;
+					listener.Call ("onClick", "(Landroid/view/View;)V", s);
+					return true;
+				});
+			Vm.Define ("android/widget/ProgressBar", "android/view/View").Ctor (ctx);
+			Vm.FindClass ("android/webkit/WebView")
+				.Method ("loadUrl.(Ljava/lang/String;)V", (s, a) => {
+					var url = Vm.Str (a [0])!;
+					if (url.StartsWith ("javascript:", StringComparison.Ordinal)) {
+						Record (s!, "javascript").Add (url.Substring ("javascript:".Length));
+						return null;
+					}
+					Record (s!, "loaded").Add (url);
+					return s ["url"] = a [0];
+				})
+				.Method ($"loadDataWithBaseURL.({str}{str}{str}{str}{str})V", (s, a) => {
+					Record (s!, "loaded").Add (Vm.Str (a [1])!);
+					return s ["url"] = a [0];
+				})
+				.Getter ("getUrl.()Ljava/lang/String;", "url", false);
+			Vm.FindClass ("android/media/MediaPlayer")
+				.Method ("start.()V", (s, a) => s! ["playing"] = true)
+				.Method ("pause.()V", (s, a) => s! ["playing"] = false)
+				.Getter ("isPlaying.()Z", "playing", false, false)
+				.Setter ("seekTo.(I)V", "position", false)
+				.Getter ("getCurrentPosition.()I", "position", false, 0)
+				.Method ("setVolume.(FF)V", (s, a) => s! ["volume"] = a [0]);
+			Vm.FindClass ("android/graphics/Bitmap")
+				.Getter ("getWidth.()I", "width", false, 0)
+				.Getter ("getHeight.()I", "height", false, 0);
+			Vm.Define ("android/graphics/BitmapFactory")
+				.Static ("decodeByteArray.([BII)Landroid/graphics/Bitmap;", a => DecodePng ((object? []) ((JavaObject) a [0]!).Value!, (int) a [1]!, (int) a [2]!));
+		}
+
+		/// <summary>The list an object keeps under <paramref name="name"/>, made on first use.</summary>
+		static List<string> Record (JavaObject o, string name) => o [name] as List<string> ?? (List<string>) (o [name] = new List<string> ());
+
+		/// <summary>A Bitmap of the size a PNG's header gives (its IHDR chunk), or null when the bytes are no PNG.</summary>
+		static JavaObject? DecodePng (object? [] array, int offset, int length)
+		{
+			var bytes = new byte [Math.Max (0, Math.Min (length, array.Length - offset))];
+			for (int i = 0; i < bytes.Length; i++)
+				bytes [i] = (byte) (sbyte) array [offset + i]!;
+			var signature = new byte [] { 0x89, (byte) 'P', (byte) 'N', (byte) 'G', 13, 10, 26, 10 };
+			if (bytes.Length < 24 || !bytes.AsSpan (0, 8).SequenceEqual (signature) || Encoding.ASCII.GetString (bytes, 12, 4) != "IHDR")
+				return null;
+			var bitmap = new JavaObject (Vm.FindClass ("android/graphics/Bitmap"));
+			bitmap ["width"] = System.Buffers.Binary.BinaryPrimitives.ReadInt32BigEndian (bytes.AsSpan (16));
+			bitmap ["height"] = System.Buffers.Binary.BinaryPrimitives.ReadInt32BigEndian (bytes.AsSpan (20));
+			return bitmap;
+		}
 
 		static JavaClass Map (JavaClass c)
 		{
