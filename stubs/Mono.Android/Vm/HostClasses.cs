@@ -68,50 +68,13 @@ namespace StandIn.Jvm {
 				.Method ("toString.()Ljava/lang/String;", (s, a) => Json.Write (s));
 
 			Vm.Define ("android/content/Context");
-			Vm.Define ("android/app/Activity", "android/content/Context").Ctor ("()V");
-			Vm.Define ("android/os/Bundle");
-			const string ctx = "(Landroid/content/Context;)V";
-			Vm.Define ("android/view/View").Ctor (ctx);
-			Vm.DefineInterface ("android/view/View$OnClickListener", new string [0], "onClick.(Landroid/view/View;)V");
-			Vm.Define ("android/view/ViewGroup", "android/view/View").Ctor (ctx);
-			Vm.Define ("android/widget/RelativeLayout", "android/view/ViewGroup").Ctor (ctx);
-			Vm.Define ("android/widget/ImageView", "android/view/View").Ctor (ctx);
-			Vm.Define ("android/widget/ImageButton", "android/widget/ImageView").Ctor (ctx);
-			Vm.Define ("android/widget/VideoView", "android/view/View").Ctor (ctx);
-			Vm.Define ("android/webkit/WebView", "android/view/ViewGroup").Ctor (ctx);
-			Vm.Define ("android/opengl/GLSurfaceView", "android/view/View").Ctor (ctx);
-			Vm.DefineInterface ("android/util/AttributeSet", new string [0]);
-			Vm.Define ("android/graphics/Bitmap");
-			Vm.Define ("android/media/MediaPlayer").Ctor ("()V");
-			Vm.DefineInterface ("android/media/MediaPlayer$OnPreparedListener", new string [0], "onPrepared.(Landroid/media/MediaPlayer;)V");
-			Vm.DefineInterface ("android/media/MediaPlayer$OnErrorListener", new string [0], "onError.(Landroid/media/MediaPlayer;II)Z");
-			Vm.DefineInterface ("android/media/MediaPlayer$OnInfoListener", new string [0], "onInfo.(Landroid/media/MediaPlayer;II)Z");
-			Vm.DefineInterface ("android/media/MediaPlayer$OnCompletionListener", new string [0], "onCompletion.(Landroid/media/MediaPlayer;)V");
-			DefineAdDisplay ();
-		}
-
-		static JavaClass Value (string name, string super, params string [] interfaces)
-		{
-			var c = Vm.Define (name, super, interfaces);
-			c.ValueEquality = true;
-			return c;
-		}
-
-		static object? NewMap (JavaObject? self, object? [] args) => self!.Value = new Dictionary<object, object?> ();
-
-		/// <summary>
-		/// What the ad display uses of the Android framework: views keep their visibility, clickability
-		/// and click listener; the web view records the URLs it loads and the JavaScript it is asked to
-		/// run; the media player keeps its position, volume and playing state; a bitmap keeps the size
-		/// of the PNG it was decoded from. Nothing is drawn or played.
-		/// </summary>
-		static void DefineAdDisplay ()
-		{
-			const string str = "Ljava/lang/String;", ctx = "(Landroid/content/Context;)V";
-			Vm.FindClass ("android/app/Activity")
+			Vm.Define ("android/app/Activity", "android/content/Context").Ctor ("()V")
 				.Method ("finish.()V", (s, a) => s! ["finishing"] = true)
 				.Getter ("isFinishing.()Z", "finishing", false, false);
-			Vm.FindClass ("android/view/View")
+			Vm.Define ("android/os/Bundle");
+			const string ctx = "(Landroid/content/Context;)V";
+			// Views keep their visibility, clickability and click listener; nothing is drawn.
+			Vm.Define ("android/view/View").Ctor (ctx)
 				.Setter ("setVisibility.(I)V", "visibility", false)
 				.Getter ("getVisibility.()I", "visibility", false, 0)
 				.Setter ("setClickable.(Z)V", "clickable", false)
@@ -124,8 +87,15 @@ namespace StandIn.Jvm {
 					listener.Call ("onClick", "(Landroid/view/View;)V", s);
 					return true;
 				});
+			Vm.DefineInterface ("android/view/View$OnClickListener", new string [0], "onClick.(Landroid/view/View;)V");
+			Vm.Define ("android/view/ViewGroup", "android/view/View").Ctor (ctx);
+			Vm.Define ("android/widget/RelativeLayout", "android/view/ViewGroup").Ctor (ctx);
+			Vm.Define ("android/widget/ImageView", "android/view/View").Ctor (ctx);
+			Vm.Define ("android/widget/ImageButton", "android/widget/ImageView").Ctor (ctx);
+			Vm.Define ("android/widget/VideoView", "android/view/View").Ctor (ctx);
 			Vm.Define ("android/widget/ProgressBar", "android/view/View").Ctor (ctx);
-			Vm.FindClass ("android/webkit/WebView")
+			// The web view records the URLs it loads, and the JavaScript it is asked to run (javascript: URLs).
+			Vm.Define ("android/webkit/WebView", "android/view/ViewGroup").Ctor (ctx)
 				.Method ("loadUrl.(Ljava/lang/String;)V", (s, a) => {
 					var url = Vm.Str (a [0])!;
 					if (url.StartsWith ("javascript:", StringComparison.Ordinal)) {
@@ -135,24 +105,41 @@ namespace StandIn.Jvm {
 					Record (s!, "loaded").Add (url);
 					return s ["url"] = a [0];
 				})
-				.Method ($"loadDataWithBaseURL.({str}{str}{str}{str}{str})V", (s, a) => {
+				.Method ("loadDataWithBaseURL.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", (s, a) => {
 					Record (s!, "loaded").Add (Vm.Str (a [1])!);
 					return s ["url"] = a [0];
 				})
 				.Getter ("getUrl.()Ljava/lang/String;", "url", false);
-			Vm.FindClass ("android/media/MediaPlayer")
+			Vm.Define ("android/opengl/GLSurfaceView", "android/view/View").Ctor (ctx);
+			Vm.DefineInterface ("android/util/AttributeSet", new string [0]);
+			// A bitmap keeps the size of the PNG it was decoded from (its IHDR chunk); bytes that are no PNG give null.
+			Vm.Define ("android/graphics/Bitmap")
+				.Getter ("getWidth.()I", "width", false, 0)
+				.Getter ("getHeight.()I", "height", false, 0);
+			Vm.Define ("android/graphics/BitmapFactory")
+				.Static ("decodeByteArray.([BII)Landroid/graphics/Bitmap;", a => DecodePng ((object? []) ((JavaObject) a [0]!).Value!, (int) a [1]!, (int) a [2]!));
+			// The media player plays nothing; it keeps its position (ms), volume and playing state.
+			Vm.Define ("android/media/MediaPlayer").Ctor ("()V")
 				.Method ("start.()V", (s, a) => s! ["playing"] = true)
 				.Method ("pause.()V", (s, a) => s! ["playing"] = false)
 				.Getter ("isPlaying.()Z", "playing", false, false)
 				.Setter ("seekTo.(I)V", "position", false)
 				.Getter ("getCurrentPosition.()I", "position", false, 0)
 				.Method ("setVolume.(FF)V", (s, a) => s! ["volume"] = a [0]);
-			Vm.FindClass ("android/graphics/Bitmap")
-				.Getter ("getWidth.()I", "width", false, 0)
-				.Getter ("getHeight.()I", "height", false, 0);
-			Vm.Define ("android/graphics/BitmapFactory")
-				.Static ("decodeByteArray.([BII)Landroid/graphics/Bitmap;", a => DecodePng ((object? []) ((JavaObject) a [0]!).Value!, (int) a [1]!, (int) a [2]!));
+			Vm.DefineInterface ("android/media/MediaPlayer$OnPreparedListener", new string [0], "onPrepared.(Landroid/media/MediaPlayer;)V");
+			Vm.DefineInterface ("android/media/MediaPlayer$OnErrorListener", new string [0], "onError.(Landroid/media/MediaPlayer;II)Z");
+			Vm.DefineInterface ("android/media/MediaPlayer$OnInfoListener", new string [0], "onInfo.(Landroid/media/MediaPlayer;II)Z");
+			Vm.DefineInterface ("android/media/MediaPlayer$OnCompletionListener", new string [0], "onCompletion.(Landroid/media/MediaPlayer;)V");
 		}
+
+		static JavaClass Value (string name, string super, params string [] interfaces)
+		{
+			var c = Vm.Define (name, super, interfaces);
+			c.ValueEquality = true;
+			return c;
+		}
+
+		static object? NewMap (JavaObject? self, object? [] args) => self!.Value = new Dictionary<object, object?> ();
 
 		/// <summary>The list an object keeps under <paramref name="name"/>, made on first use.</summary>
 		static List<string> Record (JavaObject o, string name) => o [name] as List<string> ?? (List<string>) (o [name] = new List<string> ());
