@@ -20,7 +20,7 @@ namespace StandIn.Jvm {
 				.Ctor ("()V")
 				.Method ("toString.()Ljava/lang/String;", (s, a) => s!.ToString ());
 			Vm.Define ("java/lang/Class");
-			Value ("java/lang/String", "java/io/Serializable");
+			Value ("java/lang/String", Obj, "java/io/Serializable");
 			Vm.Define ("java/lang/Number", Obj, "java/io/Serializable");
 			foreach (var (name, sig) in new [] { ("Integer", "I"), ("Long", "J"), ("Double", "D"), ("Float", "F"), ("Short", "S"), ("Byte", "B") })
 				Value ("java/lang/" + name, "java/lang/Number").Ctor ($"({sig})V", (s, a) => s!.Value = a [0]);
@@ -55,6 +55,7 @@ namespace StandIn.Jvm {
 				.Ctor ("()V", (s, a) => s!.Value = new HashSet<object> ());
 			Vm.DefineInterface ("java/util/concurrent/Callable", new string [0], "call.()Ljava/lang/Object;");
 			Vm.DefineInterface ("java/util/concurrent/Future", new string [0]);
+			Vm.Define ("java/util/concurrent/FutureTask", Obj, "java/util/concurrent/Future");
 			Vm.Define ("java/net/URL", Obj, "java/io/Serializable")
 				.Ctor ("(Ljava/lang/String;)V", (s, a) => s!.Value = Vm.Str (a [0]))
 				.Method ("toString.()Ljava/lang/String;", (s, a) => s!.Value);
@@ -65,9 +66,12 @@ namespace StandIn.Jvm {
 				.Method ("toString.()Ljava/lang/String;", (s, a) => Json.Write (s));
 			Vm.Define ("org/json/JSONArray")
 				.Ctor ("()V", (s, a) => s!.Value = new List<object?> ())
+				.Ctor ("(Ljava/lang/String;)V", (s, a) => s!.Value = Json.Parse (Vm.Str (a [0])!) is JavaObject { Value: List<object?> list } ? list
+					: throw new ArgumentException ("JSON text is not an array"))
 				.Method ("toString.()Ljava/lang/String;", (s, a) => Json.Write (s));
 
-			Vm.Define ("android/content/Context");
+			// The display a Context reports (as Android's DisplayMetrics.densityDpi and Configuration.screenLayout): 160 dpi, normal size.
+			Vm.Define ("android/content/Context").Field ("densityDpi.I", 160).Field ("screenLayout.I", 2);
 			Vm.Define ("android/app/Activity", "android/content/Context").Ctor ("()V")
 				.Method ("finish.()V", (s, a) => s! ["finishing"] = true)
 				.Getter ("isFinishing.()Z", "finishing", false, false);
