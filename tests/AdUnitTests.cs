@@ -11,8 +11,7 @@ using Xunit;
 
 namespace Beldarex.Tests {
 	/// <summary>What the tests do as Android, the host: raise a callback on a Java object, and read what a Java object keeps.</summary>
-	static class Host
-	{
+	static class Host {
 		public static object? Raise (Java.Lang.Object target, string name, string signature, params object? [] args) => Vm.Resolve (target.Handle)!.Call (name, signature, args);
 
 		public static object? State (Java.Lang.Object target, string name) => Vm.Resolve (target.Handle)! [name];
@@ -55,6 +54,28 @@ namespace Beldarex.Tests {
 			public bool? Ok;
 
 			public void OnComplete (bool p0) => Ok = p0;
+		}
+
+		[Fact]
+		public void AdUnitLoadsPlacementIntoItsWebViewAndReportsToItsListener ()
+		{
+			var activity = new Activity ();
+			var unit = new TJAdUnit ();
+			var heard = new List<string> ();
+			unit.ContentReady += (s, e) => heard.Add ("ready");
+			unit.Click += (s, e) => heard.Add ("click");
+			unit.Closed += (s, e) => heard.Add ("closed");
+			Assert.True (unit.Preload (new TJPlacementData ("key", "https://ads.example/offer"), activity));
+			Assert.True (unit.IsPrerendered);
+			Assert.Equal ("https://ads.example/offer", unit.WebView!.Url);
+			unit.Load (new TJPlacementData ("https://ads.example/", "<html>ad</html>", "callback-1"), false, activity);
+			Assert.True (unit.HasCalledLoad);
+			Assert.False (unit.IsPrerendered);
+			Assert.Equal ("https://ads.example/", unit.WebView!.Url);
+			unit.FireOnClick ();
+			unit.InvokeCloseRequested (false);
+			Assert.Equal (new [] { "ready", "ready", "click", "closed" }, heard);
+			Assert.True (unit.CloseRequested);
 		}
 
 		[Fact]
