@@ -42,7 +42,7 @@ namespace StandIn.Beldarex {
 				// The host's media player reports to the ad unit.
 				.Method ($"onPrepared.({mp})V", (s, a) => {
 					s! ["player"] = a [0];
-					Player (s)!.Call ("seekTo", "(I)V", s ["seekTime"] ?? 0);
+					Player (s)?.Call ("seekTo", "(I)V", s ["seekTime"] ?? 0);
 					ApplyVolume (s);
 					return null;
 				})
