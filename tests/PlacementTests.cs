@@ -88,17 +88,24 @@ namespace Beldarex.Tests {
 		}
 
 		[Fact]
-		public void AdUnitClickReadyAndCloseReachThePlacementListener ()
+		public void AdUnitShowingThePlacementReportsToItsListener ()
 		{
+			var activity = new Activity ();
 			var listener = new Listener ();
 			var placement = B.GetPlacement ("level_end", listener);
-			// The placement listens to the ad unit showing its content, which calls it as this.
-			var asAdUnitListener = Java.Lang.Object.GetObject<TJAdUnit.ITJAdUnitWebViewListener> (placement.Handle, JniHandleOwnership.DoNotTransfer)!;
-			asAdUnitListener.OnClick ();
-			asAdUnitListener.OnContentReady ();
-			asAdUnitListener.OnClosed ();
-			Assert.Equal (new [] { "success", "ready", "click", "ready", "dismiss" }, listener.Heard);
+			var unit = new TJAdUnit ();
+			unit.Load (new TJPlacementData ("key", "https://ads.example/level_end") { PlacementName = "level_end" }, false, activity);
+			var page = new TJWebViewJSInterface (unit.WebView!, new TJAdUnitJSBridge (activity, unit));
+			page.DispatchMethod ("{\"method\":\"present\",\"arguments\":{}}");
+			unit.FireOnClick ();
+			page.DispatchMethod ("{\"method\":\"triggerEvent\",\"arguments\":{\"eventName\":\"purchase\",\"productId\":\"gem_pack\"}}");
+			page.DispatchMethod ("{\"method\":\"triggerEvent\",\"arguments\":{\"eventName\":\"reward\",\"itemId\":\"sword\",\"quantity\":2}}");
+			TJPlacementManager.DismissContentShowing (true);
+			TJPlacementManager.DismissContentShowing (true);
+			Assert.Equal (new [] { "success", "ready", "ready", "show", "click", "purchase gem_pack", "reward sword 2", "dismiss" }, listener.Heard);
 			Assert.All (listener.Placements, p => Assert.Same (placement, p));
+			Assert.IsAssignableFrom<ITJActionRequest> (listener.Carried [5]);
+			Assert.IsAssignableFrom<ITJActionRequest> (listener.Carried [6]);
 		}
 
 		[Fact]

@@ -1,7 +1,9 @@
 // Stand-in of the Beldarex SDK's com/beldarex/TJAdUnit: the ad unit that loads an ad's page into its
 // web view and plays the ad's video in the host's media player, whose callbacks (onPrepared, onInfo,
 // onError, onCompletion) the host raises on it. Its video and web-view listeners hear what happens;
-// so does the publisher's video listener, kept in the static field a (Beldarex.setVideoListener).
+// so does the publisher's video listener, kept in the static field a (Beldarex.setVideoListener), and
+// the placement that the loaded TJPlacementData names: it hears the ad unit's content ready, click and
+// close, and its content shows when the ad unit is made visible.
 using System.Runtime.CompilerServices;
 
 using StandIn.Jvm;
@@ -28,8 +30,8 @@ namespace StandIn.Beldarex {
 				.Method ("fireOnVideoStart.()V", (s, a) => Video (s!, "onVideoStart", "onVideoStart", "()V"))
 				.Method ("fireOnVideoComplete.()V", (s, a) => Video (s!, "onVideoCompleted", "onVideoComplete", "()V"))
 				.Method ($"fireOnVideoError.({str})V", (s, a) => Video (s!, "onVideoError", "onVideoError", $"({str})V", a [0]))
-				.Method ("fireOnClick.()V", (s, a) => Tell (s!, "webViewListener", "onClick"))
-				.Method ("fireContentReady.()V", (s, a) => Tell (s!, "webViewListener", "onContentReady"))
+				.Method ("fireOnClick.()V", (s, a) => Web (s!, "onClick"))
+				.Method ("fireContentReady.()V", (s, a) => Web (s!, "onContentReady"))
 				// Loading: the placement's page (its HTML, or else its URL) goes into the ad unit's web view.
 				.Method ($"preload.({data}{ctx})Z", (s, a) => Load (s!, (JavaObject?) a [0], a [1], true))
 				.Method ($"load.({data}Z{ctx})V", (s, a) => Load (s!, (JavaObject?) a [0], a [2], (bool) a [1]!))
@@ -115,11 +117,16 @@ namespace StandIn.Beldarex {
 						activity ["adUnit"] = s;
 					return null;
 				})
-				.Setter ("setVisible.(Z)V", "visible", false)
+				// Made visible, the ad unit shows its placement's content.
+				.Method ("setVisible.(Z)V", (s, a) => {
+					s! ["visible"] = a [0];
+					if (a [0] is true && s ["placement"] is JavaObject placement)
+						TJPlacement.Show (placement);
+					return null;
+				})
 				.Method ("closeRequested.(Z)V", (s, a) => {
 					s! ["closeRequested"] = true;
-					Tell (s, "webViewListener", "onClosed");
-					return null;
+					return Web (s, "onClosed");
 				})
 				.Getter ("getCloseRequested.()Z", "closeRequested", false, false)
 				.Method ("destroy.()V", (s, a) => s! ["videoListener"] = s ["webViewListener"] = s ["player"] = null)
@@ -158,6 +165,7 @@ namespace StandIn.Beldarex {
 				webView.Call ("loadUrl", "(Ljava/lang/String;)V", url);
 			else
 				return false;
+			self ["placement"] = TJPlacement.Named (placementData.Call ("getPlacementName", str));
 			self ["loaded"] = true;
 			self ["prerendered"] = prerender;
 			self.Call ("fireContentReady", "()V");
@@ -197,6 +205,13 @@ namespace StandIn.Beldarex {
 					publisher.Call (publisherName, "(I)V", UnableToPlayVideo);
 			}
 			return null;
+		}
+
+		/// <summary>Tells the ad unit's web-view listener, and the placement whose content it shows.</summary>
+		static object? Web (JavaObject self, string name)
+		{
+			Tell (self, "webViewListener", name);
+			return Tell (self, "placement", name);
 		}
 
 		static object? Tell (JavaObject self, string listener, string name, string signature = "()V", params object? [] args)

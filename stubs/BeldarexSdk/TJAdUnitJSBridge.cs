@@ -79,15 +79,30 @@ namespace StandIn.Beldarex {
 					(s! ["a"] as JavaObject)?.Call ("fireContentReady", "()V");
 					return s.Call ("invokeJSCallback", $"({Str}{array})V", a [1], new JavaObject (Vm.FindClass (array), new object? [] { Vm.ToJava (true) }));
 				})
-				.Setter ("setAdUnitActivity.(Lcom/beldarex/TJAdUnitActivity;)V", "activity", false);
+				.Setter ("setAdUnitActivity.(Lcom/beldarex/TJAdUnitActivity;)V", "activity", false)
+				// The page presents the ad: the ad unit is made visible.
+				.Method ("present." + JsonMethod, (s, a) => (s! ["a"] as JavaObject)?.Call ("setVisible", "(Z)V", true))
+				// The page's purchase ({"eventName": "purchase", "productId"}) and reward ({"eventName": "reward",
+				// "itemId", "quantity"}) events become requests to the ad unit's placement; others are kept in Calls.
+				.Method ("triggerEvent." + JsonMethod, (s, a) => {
+					var placement = (s! ["a"] as JavaObject)? ["placement"] as JavaObject;
+					var name = Vm.Str (Get (a [0], "eventName"));
+					if (placement != null && name == "purchase")
+						TJPlacement.Purchase (placement, Vm.Str (Get (a [0], "productId"))!);
+					else if (placement != null && name == "reward")
+						TJPlacement.Reward (placement, Vm.Str (Get (a [0], "itemId"))!, (int) (Vm.Plain (Get (a [0], "quantity")) ?? 1));
+					else
+						Class.Calls.Add (("triggerEvent", new [] { Vm.Plain (a [0]), Vm.Plain (a [1]) }));
+					return null;
+				});
 			foreach (var name in new [] { "alert", "attachVolumeListener", "cacheAsset", "cachePathForURL", "clearCache", "clearLoggingLevel",
 					"clearVideo", "dismiss", "dismissSplitView", "dismissStoreView", "displayStoreURL", "displayURL", "displayVideo",
 					"endUsageTrackingEvent", "getCachedAssets", "getOrientation", "getSplitViewURL", "hasSplitView", "initMoatVideoTracker",
-					"initViewabilityTracker", "isNetworkAvailable", "log", "nativeEval", "openApp", "pauseVideo", "playVideo", "present",
+					"initViewabilityTracker", "isNetworkAvailable", "log", "nativeEval", "openApp", "pauseVideo", "playVideo",
 					"removeAssetFromCache", "sendUsageTrackingEvent", "setAllowRedirect", "setBackgroundColor", "setBackgroundWebViewContent",
 					"setCloseButtonClickable", "setCloseButtonVisible", "setEventPreloadLimit", "setLoggingLevel", "setOrientation",
 					"setPrerenderLimit", "setSpinnerVisible", "setVideoMargins", "setVideoMute", "setupSdkBeacons", "shouldClose",
-					"startMoatVideoTracker", "startUsageTrackingEvent", "startViewabilityTracker", "triggerEvent", "triggerMoatVideoEvent",
+					"startMoatVideoTracker", "startUsageTrackingEvent", "startViewabilityTracker", "triggerMoatVideoEvent",
 					"triggerViewabilityEvent", "unsetOrientation" })
 				Class.Record (name + "." + JsonMethod, false);
 			foreach (var key in new [] { "cleanUpJSBridge.()V", "destroy.()V", "display.()V", "flushBacklogMessageQueue.()V", "flushMessageQueue.()V",

@@ -3,9 +3,9 @@
 // asked for: a non-empty name's request succeeds and its content is ready; an empty name's request fails
 // with a TJError. The placement listens to the ad unit that shows its content
 // (TJAdUnit$TJAdUnitWebViewListener): the ad unit's click, content-ready and close reach the placement's
-// listener as onClick, onContentReady and onContentDismiss. Show, Purchase and Reward raise content show
-// and the purchase and reward requests (each with a TJActionRequest) for the stand-in calls that show
-// content or carry such a request.
+// listener as onClick, onContentReady and onContentDismiss. Show raises content show when the ad unit is
+// made visible; Purchase and Reward raise the purchase and reward requests (each with a TJActionRequest)
+// when the ad's page triggers such an event through the JS bridge.
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 
@@ -49,6 +49,9 @@ namespace StandIn.Beldarex {
 			Tell (p, "onContentReady");
 			return p;
 		}
+
+		/// <summary>The placement last made for <paramref name="name"/>, if any.</summary>
+		internal static JavaObject? Named (object? name) => All.FindLast (p => Vm.Str (p ["name"]) == Vm.Str (name));
 
 		static object? Tell (JavaObject p, string callback) => (p ["listener"] as JavaObject)?.Call (callback, $"({Type})V", p);
 
