@@ -115,7 +115,6 @@ namespace Java.Interop {
 		public unsafe int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (int) Invoke (encodedMember, self, parameters, 'I', true)!;
 		public unsafe long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (long) Invoke (encodedMember, self, parameters, 'J', true)!;
 		public unsafe float InvokeVirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (float) Invoke (encodedMember, self, parameters, 'F', true)!;
-		public unsafe double InvokeVirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (double) Invoke (encodedMember, self, parameters, 'D', true)!;
 		public unsafe JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
 			new JniObjectReference (Vm.NewLocal (Invoke (encodedMember, self, parameters, 'L', true)));
 	}
@@ -138,9 +137,7 @@ namespace Java.Interop {
 		public unsafe void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) => Invoke (encodedMember, parameters, 'V');
 		public unsafe bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => (bool) Invoke (encodedMember, parameters, 'Z')!;
 		public unsafe int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) => (int) Invoke (encodedMember, parameters, 'I')!;
-		public unsafe long InvokeInt64Method (string encodedMember, JniArgumentValue* parameters) => (long) Invoke (encodedMember, parameters, 'J')!;
 		public unsafe float InvokeSingleMethod (string encodedMember, JniArgumentValue* parameters) => (float) Invoke (encodedMember, parameters, 'F')!;
-		public unsafe double InvokeDoubleMethod (string encodedMember, JniArgumentValue* parameters) => (double) Invoke (encodedMember, parameters, 'D')!;
 		public unsafe JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) =>
 			new JniObjectReference (Vm.NewLocal (Invoke (encodedMember, parameters, 'L')));
 	}
@@ -163,12 +160,10 @@ namespace Java.Interop {
 			new JniObjectReference (Vm.NewLocal (Field (encodedMember, self, 'L', out var n).Fields [n]));
 		public bool GetBooleanValue (string encodedMember, IJavaPeerable self) => (bool) Field (encodedMember, self, 'Z', out var n).Fields [n]!;
 		public int GetInt32Value (string encodedMember, IJavaPeerable self) => (int) Field (encodedMember, self, 'I', out var n).Fields [n]!;
-		public long GetInt64Value (string encodedMember, IJavaPeerable self) => (long) Field (encodedMember, self, 'J', out var n).Fields [n]!;
 
 		public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) => Field (encodedMember, self, 'L', out var n).Fields [n] = Fields.Checked (members, encodedMember, Vm.Resolve (value.Handle));
 		public void SetValue (string encodedMember, IJavaPeerable self, bool value) => Field (encodedMember, self, 'Z', out var n).Fields [n] = value;
 		public void SetValue (string encodedMember, IJavaPeerable self, int value) => Field (encodedMember, self, 'I', out var n).Fields [n] = value;
-		public void SetValue (string encodedMember, IJavaPeerable self, long value) => Field (encodedMember, self, 'J', out var n).Fields [n] = value;
 	}
 
 	public sealed class JniStaticFields {
@@ -189,12 +184,10 @@ namespace Java.Interop {
 		public JniObjectReference GetObjectValue (string encodedMember) => new JniObjectReference (Vm.NewLocal (Field (encodedMember, 'L', out var n) [n]));
 		public bool GetBooleanValue (string encodedMember) => (bool) Field (encodedMember, 'Z', out var n) [n]!;
 		public int GetInt32Value (string encodedMember) => (int) Field (encodedMember, 'I', out var n) [n]!;
-		public long GetInt64Value (string encodedMember) => (long) Field (encodedMember, 'J', out var n) [n]!;
 
 		public void SetValue (string encodedMember, JniObjectReference value) => Field (encodedMember, 'L', out var n) [n] = Fields.Checked (members, encodedMember, Vm.Resolve (value.Handle));
 		public void SetValue (string encodedMember, bool value) => Field (encodedMember, 'Z', out var n) [n] = value;
 		public void SetValue (string encodedMember, int value) => Field (encodedMember, 'I', out var n) [n] = value;
-		public void SetValue (string encodedMember, long value) => Field (encodedMember, 'J', out var n) [n] = value;
 	}
 
 	static class Fields {
@@ -225,10 +218,6 @@ namespace Java.Interop {
 namespace Android.Runtime {
 	public class XAPeerMembers : Java.Interop.JniPeerMembers {
 		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType) : base (jniPeerTypeName, managedPeerType)
-		{
-		}
-
-		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType, bool isInterface) : this (jniPeerTypeName, managedPeerType)
 		{
 		}
 	}

@@ -5,7 +5,6 @@ using System;
 
 namespace Java.Interop {
 	public enum JniObjectReferenceType {
-		Invalid,
 		Local,
 		Global,
 	}
@@ -19,7 +18,6 @@ namespace Java.Interop {
 
 		public IntPtr Handle { get; }
 		public JniObjectReferenceType Type { get; }
-		public bool IsValid => Handle != IntPtr.Zero;
 	}
 
 	public struct JniArgumentValue {
@@ -33,9 +31,6 @@ namespace Java.Interop {
 		}
 
 		public JniArgumentValue (bool value) : this ('Z', value ? 1 : 0) {}
-		public JniArgumentValue (sbyte value) : this ('B', value) {}
-		public JniArgumentValue (char value) : this ('C', value) {}
-		public JniArgumentValue (short value) : this ('S', value) {}
 		public JniArgumentValue (int value) : this ('I', value) {}
 		public JniArgumentValue (long value) : this ('J', value) {}
 		public JniArgumentValue (float value) : this ('F', BitConverter.SingleToInt32Bits (value)) {}
@@ -57,9 +52,6 @@ namespace Android.Runtime {
 		}
 
 		public JValue (bool value) : this ('Z', value ? 1 : 0) {}
-		public JValue (sbyte value) : this ('B', value) {}
-		public JValue (char value) : this ('C', value) {}
-		public JValue (short value) : this ('S', value) {}
 		public JValue (int value) : this ('I', value) {}
 		public JValue (long value) : this ('J', value) {}
 		public JValue (float value) : this ('F', BitConverter.SingleToInt32Bits (value)) {}

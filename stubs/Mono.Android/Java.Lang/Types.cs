@@ -20,8 +20,6 @@ namespace Java.Lang {
 		}
 
 		public unsafe string? Name () => JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("name.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
-
-		public unsafe int Ordinal () => _members.InstanceMethods.InvokeVirtualInt32Method ("ordinal.()I", this, null);
 	}
 
 	[Register ("java/lang/Boolean", DoNotGenerateAcw=true)]

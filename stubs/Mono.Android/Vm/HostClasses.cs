@@ -29,8 +29,7 @@ namespace StandIn.Jvm {
 				.Ctor ("(Z)V", (s, a) => s!.Value = a [0])
 				.Method ("booleanValue.()Z", (s, a) => s!.Value);
 			Vm.Define ("java/lang/Enum", Obj, "java/io/Serializable")
-				.Method ("name.()Ljava/lang/String;", (s, a) => s! ["name"])
-				.Method ("ordinal.()I", (s, a) => s! ["ordinal"]);
+				.Method ("name.()Ljava/lang/String;", (s, a) => s! ["name"]);
 			Vm.Define ("java/lang/Throwable", Obj, "java/io/Serializable")
 				.Ctor ("(Ljava/lang/String;)V", (s, a) => s! ["message"] = a [0])
 				.Method ("getMessage.()Ljava/lang/String;", (s, a) => s! ["message"]);

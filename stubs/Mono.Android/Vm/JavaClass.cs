@@ -146,7 +146,6 @@ namespace StandIn.Jvm {
 			for (int i = 0; i < names.Length; i++) {
 				var o = new JavaObject (this);
 				o ["name"] = Vm.ToJava (names [i]);
-				o ["ordinal"] = i;
 				StaticField (names [i] + "." + type, constants [i] = o);
 			}
 			Static ("values.()[" + type, a => new JavaObject (Vm.FindClass ("[" + type), constants.Clone ()));

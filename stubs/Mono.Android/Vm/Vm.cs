@@ -127,8 +127,6 @@ namespace StandIn.Jvm {
 					: $"DeleteGlobalRef on 0x{handle.ToInt64 ():x}, which is not live: it was deleted, or never made");
 		}
 
-		public static bool IsLive (IntPtr handle) => locals.ContainsKey (handle) || globals.ContainsKey (handle);
-
 		/// <summary>Drops a reference as its ownership says: a transferred local or global reference is deleted.</summary>
 		internal static void Drop (IntPtr handle, JniHandleOwnership transfer)
 		{
