@@ -36,7 +36,6 @@ namespace Java.Interop {
 		public JniArgumentValue (float value) : this ('F', BitConverter.SingleToInt32Bits (value)) {}
 		public JniArgumentValue (double value) : this ('D', BitConverter.DoubleToInt64Bits (value)) {}
 		public JniArgumentValue (IntPtr value) : this ('L', value.ToInt64 ()) {}
-		public JniArgumentValue (JniObjectReference value) : this ('L', value.Handle.ToInt64 ()) {}
 	}
 }
 
@@ -53,10 +52,6 @@ namespace Android.Runtime {
 
 		public JValue (bool value) : this ('Z', value ? 1 : 0) {}
 		public JValue (int value) : this ('I', value) {}
-		public JValue (long value) : this ('J', value) {}
-		public JValue (float value) : this ('F', BitConverter.SingleToInt32Bits (value)) {}
-		public JValue (double value) : this ('D', BitConverter.DoubleToInt64Bits (value)) {}
 		public JValue (IntPtr value) : this ('L', value.ToInt64 ()) {}
-		public JValue (global::Java.Lang.Object? value) : this ('L', value == null ? 0 : value.Handle.ToInt64 ()) {}
 	}
 }
