@@ -61,12 +61,15 @@ namespace Beldarex.Tests {
 			Assert.Null (cache.CacheAssetFromJSONObject (new JSONObject ("{\"offerId\":\"o\"}")));
 		}
 
+		class CacheListener : Java.Lang.Object, ITJCacheListener {
+		}
+
 		[Fact]
 		public void CacheAssetGroupCachesEachAsset ()
 		{
 			var (_, a) = Asset ("a.png");
 			var (_, b) = Asset ("b.png");
-			cache.CacheAssetGroup (new JSONArray ($"[{{\"assetURL\":\"{a}\",\"offerId\":\"x\"}},{{\"assetURL\":\"{b}\",\"offerId\":\"y\"}}]"), null);
+			cache.CacheAssetGroup (new JSONArray ($"[{{\"assetURL\":\"{a}\",\"offerId\":\"x\"}},{{\"assetURL\":\"{b}\",\"offerId\":\"y\"}}]"), new CacheListener ());
 			Assert.True (cache.IsURLCached (a) && cache.IsURLCached (b));
 			Assert.Equal ("x,y", cache.CachedOfferIDs);
 		}

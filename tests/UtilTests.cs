@@ -48,24 +48,42 @@ namespace Beldarex.Tests {
 			Assert.Equal ("no fill", e.Message);
 		}
 
-		[Fact]
-		public void GpsHelperAnswersAsADeviceWithoutPlayServices ()
+		/// <summary>A device whose advertising ID is "ad-1" with tracking on.</summary>
+		static Activity DeviceWithAdId ()
 		{
-			var gps = new BeldarexGpsHelper (new Activity ());
-			gps.CheckGooglePlayIntegration ();
-			gps.LoadAdvertisingId (true);
-			Assert.Null (gps.AdvertisingId);
-			Assert.False (gps.IsAdIdAvailable || gps.IsAdTrackingEnabled || gps.IsGooglePlayManifestConfigured || gps.IsGooglePlayServicesAvailable);
-			Assert.Equal ((0, 0), (gps.DeviceGooglePlayServicesVersion, gps.PackagedGooglePlayServicesVersion));
+			var activity = new Activity ();
+			var device = StandIn.Jvm.Vm.Resolve (activity.Handle)!;
+			device ["advertisingId"] = StandIn.Jvm.Vm.ToJava ("ad-1");
+			device ["adTrackingEnabled"] = true;
+			return activity;
 		}
 
 		[Fact]
-		public void AdIdClientAnswersAsADeviceWithoutAnAdIdService ()
+		public void GpsHelperReportsTheDevicesAdIdOnceLoaded ()
 		{
-			var client = new BeldarexAdIdClient (new Activity ());
-			Assert.False (client.SetupAdIdInfo () || client.SetupAdIdInfoReflection ());
-			Assert.Null (client.AdvertisingId);
-			Assert.False (client.IsAdTrackingEnabled);
+			var gps = new BeldarexGpsHelper (DeviceWithAdId ());
+			Assert.False (gps.IsAdIdAvailable);
+			gps.LoadAdvertisingId (true);
+			Assert.Equal (("ad-1", true, true), (gps.AdvertisingId, gps.IsAdIdAvailable, gps.IsAdTrackingEnabled));
+			gps.CheckGooglePlayIntegration ();
+			Assert.False (gps.IsGooglePlayManifestConfigured || gps.IsGooglePlayServicesAvailable);
+			Assert.Equal ((0, 0), (gps.DeviceGooglePlayServicesVersion, gps.PackagedGooglePlayServicesVersion));
+
+			var none = new BeldarexGpsHelper (new Activity ());
+			none.LoadAdvertisingId (false);
+			Assert.Equal ((null, false, false), (none.AdvertisingId, none.IsAdIdAvailable, none.IsAdTrackingEnabled));
+		}
+
+		[Fact]
+		public void AdIdClientSetsUpTheDevicesAdIdOrFailsWithoutOne ()
+		{
+			var client = new BeldarexAdIdClient (DeviceWithAdId ());
+			Assert.True (client.SetupAdIdInfo ());
+			Assert.Equal (("ad-1", true), (client.AdvertisingId, client.IsAdTrackingEnabled));
+
+			var none = new BeldarexAdIdClient (new Activity ());
+			Assert.False (none.SetupAdIdInfoReflection ());
+			Assert.Equal ((null, false), (none.AdvertisingId, none.IsAdTrackingEnabled));
 		}
 	}
 }

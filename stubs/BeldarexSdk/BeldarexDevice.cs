@@ -1,8 +1,9 @@
 // Stand-in of the Beldarex SDK's device helpers com/beldarex/BeldarexDisplayMetricsUtil,
 // BeldarexGpsHelper and BeldarexAdIdClient, declared by the Java names and JNI signatures that the
 // binding uses. Display metrics are read from the display the given Context reports (its densityDpi
-// and screenLayout). The device has neither Play services nor an advertising-ID service, so the
-// ad-ID and Play-services helpers answer as such a device does: no ID, nothing available, version 0.
+// and screenLayout). The device's advertising ID and tracking state are the Context's advertisingId
+// and adTrackingEnabled (none and false unless the caller sets them); the helpers report them once they
+// have loaded them. The device has no Play services: those checks answer false and version 0.
 using System.Runtime.CompilerServices;
 
 using StandIn.Jvm;
@@ -24,23 +25,35 @@ namespace StandIn.Beldarex {
 
 			Vm.Define ("com/beldarex/BeldarexGpsHelper")
 				.Ctor (ctx, (s, a) => s! ["context"] = a [0])
-				.Method ("getAdvertisingId." + str, (s, a) => null)
+				.Getter ("getAdvertisingId." + str, "advertisingId", false)
 				.Method ("getDeviceGooglePlayServicesVersion.()I", (s, a) => 0)
 				.Method ("getPackagedGooglePlayServicesVersion.()I", (s, a) => 0)
-				.Method ("isAdIdAvailable.()Z", (s, a) => false)
-				.Method ("isAdTrackingEnabled.()Z", (s, a) => false)
+				.Method ("isAdIdAvailable.()Z", (s, a) => s! ["advertisingId"] != null)
+				.Getter ("isAdTrackingEnabled.()Z", "adTrackingEnabled", false, false)
 				.Method ("isGooglePlayManifestConfigured.()Z", (s, a) => false)
 				.Method ("isGooglePlayServicesAvailable.()Z", (s, a) => false)
-				// Finds nothing to check or load without Play services; what it finds is only logged.
+				// Finds nothing to check without Play services; what it finds is only logged.
 				.Method ("checkGooglePlayIntegration.()V", (s, a) => null)
-				.Method ("loadAdvertisingId.(Z)V", (s, a) => null);
+				.Method ("loadAdvertisingId.(Z)V", (s, a) => {
+					LoadAdId (s!);
+					return null;
+				});
 
 			Vm.Define ("com/beldarex/BeldarexAdIdClient")
 				.Ctor (ctx, (s, a) => s! ["context"] = a [0])
-				.Method ("getAdvertisingId." + str, (s, a) => null)
-				.Method ("isAdTrackingEnabled.()Z", (s, a) => false)
-				.Method ("setupAdIdInfo.()Z", (s, a) => false)
-				.Method ("setupAdIdInfoReflection.()Z", (s, a) => false);
+				.Getter ("getAdvertisingId." + str, "advertisingId", false)
+				.Getter ("isAdTrackingEnabled.()Z", "adTrackingEnabled", false, false)
+				.Method ("setupAdIdInfo.()Z", (s, a) => LoadAdId (s!))
+				.Method ("setupAdIdInfoReflection.()Z", (s, a) => LoadAdId (s!));
+		}
+
+		/// <summary>Reads the device's advertising ID and tracking state into the helper; true when there is an ID.</summary>
+		static bool LoadAdId (JavaObject helper)
+		{
+			var device = (JavaObject) helper ["context"]!;
+			helper ["advertisingId"] = device ["advertisingId"];
+			helper ["adTrackingEnabled"] = device ["adTrackingEnabled"];
+			return device ["advertisingId"] != null;
 		}
 
 		static int Display (JavaObject util, string name) => (int) ((JavaObject) util ["context"]!) [name]!;

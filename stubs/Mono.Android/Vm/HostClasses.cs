@@ -69,8 +69,10 @@ namespace StandIn.Jvm {
 					: throw new ArgumentException ("JSON text is not an array"))
 				.Method ("toString.()Ljava/lang/String;", (s, a) => Json.Write (s));
 
-			// The display a Context reports (as Android's DisplayMetrics.densityDpi and Configuration.screenLayout): 160 dpi, normal size.
-			Vm.Define ("android/content/Context").Field ("densityDpi.I", 160).Field ("screenLayout.I", 2);
+			// The display a Context reports (as Android's DisplayMetrics.densityDpi and Configuration.screenLayout): 160 dpi, normal size;
+			// and the device's advertising ID and tracking state, none until the caller sets them.
+			Vm.Define ("android/content/Context").Field ("densityDpi.I", 160).Field ("screenLayout.I", 2)
+				.Field ("advertisingId.Ljava/lang/String;").Field ("adTrackingEnabled.Z");
 			Vm.Define ("android/app/Activity", "android/content/Context").Ctor ("()V")
 				.Method ("finish.()V", (s, a) => s! ["finishing"] = true)
 				.Getter ("isFinishing.()Z", "finishing", false, false);
