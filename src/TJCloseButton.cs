@@ -133,7 +133,7 @@ namespace Com.Beldarex
 						JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 						__args [0] = new JniArgumentValue (native_name);
 						// Java's valueOf throws for a name that is not one of the seven constants,
-						// such as "TOP_CENTER"; the exception surfaces here as a managed Java
+						// such as "MIDDLE"; the exception surfaces here as a managed Java
 						// exception.
 						var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/beldarex/TJCloseButton$ClosePosition;", __args);
 						// Ownership of the returned local reference moves to the wrapper, so it is
