@@ -103,7 +103,7 @@ namespace Com.Beldarex {
 
 			const string __id = "(Landroid/content/Context;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) theContext) == null ? IntPtr.Zero : ((global::Java.Lang.Object) theContext).Handle);
+			__args [0] = new JniArgumentValue ((theContext == null) ? IntPtr.Zero : ((global::Java.Lang.Object) theContext).Handle);
 			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
 			// The local reference from StartCreateInstance is handed to this wrapper here, so it
 			// must not be deleted separately; SetHandle must run before FinishCreateInstance

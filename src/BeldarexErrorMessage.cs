@@ -61,7 +61,7 @@ namespace Com.Beldarex {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// A null enum value is passed as a null Java reference rather than rejected, so
 				// any null check is left to the Java constructor.
-				__args [0] = new JniArgumentValue (((global::Java.Lang.Object?) type) == null ? IntPtr.Zero : ((global::Java.Lang.Object) type).Handle);
+				__args [0] = new JniArgumentValue ((type == null) ? IntPtr.Zero : ((global::Java.Lang.Object) type).Handle);
 				__args [1] = new JniArgumentValue (native_message);
 				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);

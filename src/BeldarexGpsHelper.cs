@@ -192,7 +192,7 @@ namespace Com.Beldarex {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// Unlike the display helper, this parameter is declared non-nullable, yet a null still
 			// reaches Java as a null reference because no check is made here.
-			__args [0] = new JniArgumentValue (((global::Java.Lang.Object) context) == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+			__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
 			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
